@@ -1,0 +1,19 @@
+using System;
+using PABCSystem;
+using PABCExtensions;
+
+
+public class ModuleInfoAttribute : Attribute
+{
+	public string Modules;
+	public int count;
+		
+	/// <summary>
+	/// count holds the number of module names packed into the Modules string.
+	/// </summary>
+	public ModuleInfoAttribute(int i,string j)
+	{
+	count = i;
+	Modules = j;
+	}
+}
