@@ -11,9 +11,9 @@ public class ModuleInfoAttribute : Attribute
 	/// <summary>
 	/// count holds the number of module names packed into the Modules string.
 	/// </summary>
-	public ModuleInfoAttribute(int i,string j)
+	public ModuleInfoAttribute(int moduleCount,string modules)
 	{
-	count = i;
-	Modules = j;
+	count = moduleCount;
+	Modules = modules;
 	}
 }
