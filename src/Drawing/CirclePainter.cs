@@ -7,7 +7,7 @@ using PABCExtensions;
 namespace Drawing;
 
 [Sketch]
-public class CirclePainter : Object
+public class CirclePainter
 {
 	public static int x;
 	public static bool IsInitialized;
@@ -19,12 +19,11 @@ public class CirclePainter : Object
 	{
 	GraphABC.GraphABC.SetWindowWidth(600);
 	GraphABC.GraphABC.SetWindowHeight(600);
-	x = 0;
-	int i = 9900;
+	int last = 9900;
 	x = 30;
 	// x runs from 30 to 9900 and only multiples of 30 draw, so 330 circles appear, each followed
 	// by a 60 ms pause.
-	if (!(x > i)) 
+	if (!(x > last)) 
 	while (true)
 	{
 		if (x % 30 == 0)
@@ -34,7 +33,7 @@ public class CirclePainter : Object
 			GraphABC.GraphABC.Circle(PABCSystem.PABCSystem.Random(600), PABCSystem.PABCSystem.Random(600), PABCSystem.PABCSystem.Random(80));
 			PABCSystem.PABCSystem.Sleep(60);
 		}
-		if (x >= i)
+		if (x >= last)
 			break;
 		x++;
 	}
